@@ -96,9 +96,9 @@ namespace SysFramework.Tools.SysAlertMessage
                 {
                     lnklblPath.Visible = true;
                     lnklblPath.Text = p_objAlertparams.LinkText;
-                    // This zero-length link only carries LinkValue as its data for the click
-                    // handler.
-                    LinkLabel.Link link = new LinkLabel.Link(0, 0, p_objAlertparams.LinkValue);
+                    // The link spans the whole text, so the label can be clicked, and carries
+                    // LinkValue as its data for the click handler.
+                    LinkLabel.Link link = new LinkLabel.Link(0, p_objAlertparams.LinkText.Length, p_objAlertparams.LinkValue);
                     // Clearing first keeps exactly one link, which the click handler reads as
                     // Links[0]. When LinkText is empty the label keeps its designer state of
                     // hidden.
