@@ -70,6 +70,20 @@ namespace SysFramework.Tests
             Find<Button>(dialog, buttonName).PerformClick();
         }
 
+        /// <summary>
+        /// Shows the alert, reads a value from the open dialog and presses OK.
+        /// </summary>
+        private static T ReadThenPressOK<T>(AlertParams alertParams, Func<Form, T> read)
+        {
+            T value = default(T);
+            ShowAndAct(alertParams, dialog =>
+            {
+                value = read(dialog);
+                Press(dialog, "sysButtonOK");
+            });
+            return value;
+        }
+
         [Theory]
         [InlineData("Acme", "Acme Tools")]
         [InlineData("", "Tools")]
@@ -77,13 +91,7 @@ namespace SysFramework.Tests
         {
             AlertParams alertParams = Params();
             alertParams.CompanyName = company;
-            string caption = null;
-            ShowAndAct(alertParams, dialog =>
-            {
-                caption = Find<Label>(dialog, "sysLabel_Caption").Text;
-                Press(dialog, "sysButtonOK");
-            });
-            Assert.Equal(expected, caption);
+            Assert.Equal(expected, ReadThenPressOK(alertParams, dialog => Find<Label>(dialog, "sysLabel_Caption").Text));
         }
 
         [Fact]
@@ -104,13 +112,7 @@ namespace SysFramework.Tests
 
         private static string ShownMessage(string message)
         {
-            string shown = null;
-            ShowAndAct(Params(message), dialog =>
-            {
-                shown = Find<Label>(dialog, "sysLabelMessage").Text;
-                Press(dialog, "sysButtonOK");
-            });
-            return shown;
+            return ReadThenPressOK(Params(message), dialog => Find<Label>(dialog, "sysLabelMessage").Text);
         }
 
         [Theory]
@@ -141,12 +143,7 @@ namespace SysFramework.Tests
         {
             AlertParams alertParams = Params();
             alertParams.ObjIconType = iconType;
-            Color shown = Color.Empty;
-            ShowAndAct(alertParams, dialog =>
-            {
-                shown = ((Bitmap)Find<PictureBox>(dialog, "sysInfoPicture").Image).GetPixel(1, 1);
-                Press(dialog, "sysButtonOK");
-            });
+            Color shown = ReadThenPressOK(alertParams, dialog => ((Bitmap)Find<PictureBox>(dialog, "sysInfoPicture").Image).GetPixel(1, 1));
             ResourceManager resources = new ResourceManager("SysFramework.Tools.Properties.Resources", typeof(SysAlert).Assembly);
             Assert.Equal(((Bitmap)resources.GetObject(resourceName)).GetPixel(1, 1), shown);
         }
@@ -162,16 +159,14 @@ namespace SysFramework.Tests
             alertParams.LinkText = "Open the file";
             alertParams.LinkValue = script;
             bool visible = false;
-            string text = null;
-            ShowAndAct(alertParams, dialog =>
+            string text = ReadThenPressOK(alertParams, dialog =>
             {
                 LinkLabel link = Find<LinkLabel>(dialog, "lnklblPath");
                 visible = link.Visible;
-                text = link.Text;
                 MouseEventArgs click = new MouseEventArgs(MouseButtons.Left, 1, 3, link.Height / 2, 0);
                 Invoke(link, "OnMouseDown", click);
                 Invoke(link, "OnMouseUp", click);
-                Press(dialog, "sysButtonOK");
+                return link.Text;
             });
             for (int i = 0; i < 50 && !File.Exists(marker); i++)
             {
@@ -185,13 +180,7 @@ namespace SysFramework.Tests
         [Fact]
         public void LinkIsHiddenWithoutLinkText()
         {
-            bool visible = true;
-            ShowAndAct(Params(), dialog =>
-            {
-                visible = Find<LinkLabel>(dialog, "lnklblPath").Visible;
-                Press(dialog, "sysButtonOK");
-            });
-            Assert.False(visible);
+            Assert.False(ReadThenPressOK(Params(), dialog => Find<LinkLabel>(dialog, "lnklblPath").Visible));
         }
 
         private static readonly string LogFile = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "AlertMessage.log");
@@ -200,15 +189,13 @@ namespace SysFramework.Tests
         public void DialogOpensWithItsImagesAndIconWithoutAResourceError()
         {
             File.Delete(LogFile);
-            bool imagesSet = false;
             Color icon = Color.Empty;
-            ShowAndAct(Params(), dialog =>
+            bool imagesSet = ReadThenPressOK(Params(), dialog =>
             {
-                imagesSet = Find<Panel>(dialog, "sysPanel_Title").BackgroundImage != null
+                icon = dialog.Icon.ToBitmap().GetPixel(8, 8);
+                return Find<Panel>(dialog, "sysPanel_Title").BackgroundImage != null
                     && Find<PictureBox>(dialog, "pictureBox1").Image != null
                     && Find<Panel>(dialog, "sysPanel_Bottom").BackgroundImage != null;
-                icon = dialog.Icon.ToBitmap().GetPixel(8, 8);
-                Press(dialog, "sysButtonOK");
             });
             ResourceManager resources = new ResourceManager("SysFramework.Tools.SysAlertMessage.AlertMessage", typeof(SysAlert).Assembly);
             Assert.True(imagesSet);
@@ -232,15 +219,14 @@ namespace SysFramework.Tests
         [InlineData("sysLabelMessage", false)]
         public void DraggingAMovableControlMovesTheDialog(string controlName, bool moves)
         {
-            Point before = Point.Empty, after = Point.Empty;
-            ShowAndAct(Params(), dialog =>
+            Point before = Point.Empty;
+            Point after = ReadThenPressOK(Params(), dialog =>
             {
                 Control control = Find<Control>(dialog, controlName);
                 before = dialog.Location;
                 Invoke(control, "OnMouseDown", new MouseEventArgs(MouseButtons.Left, 1, 5, 5, 0));
                 Invoke(control, "OnMouseMove", new MouseEventArgs(MouseButtons.Left, 0, 25, 15, 0));
-                after = dialog.Location;
-                Press(dialog, "sysButtonOK");
+                return dialog.Location;
             });
             Assert.Equal(moves ? new Point(before.X + 20, before.Y + 10) : before, after);
         }
