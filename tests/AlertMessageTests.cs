@@ -99,6 +99,12 @@ namespace SysFramework.Tests
         {
             string message = new string('a', 70) + " " + new string('b', 10) + " " + new string('c', 10);
             Assert.Equal(new string('a', 70) + Environment.NewLine + new string('b', 10) + " " + new string('c', 10), ShownMessage(message));
+            Assert.True(MessageTop(message) > MessageTop("A short message"), "the split message kept the one-line position");
+        }
+
+        private static int MessageTop(string message)
+        {
+            return ReadThenPressOK(Params(message), dialog => Find<Label>(dialog, "sysLabelMessage").Top);
         }
 
         [Theory]

@@ -87,11 +87,15 @@ namespace SysFramework.Tools.SysAlertMessage
 
                     this.sysLabelMessage.Location = new System.Drawing.Point(3, 29);
                 }
-                this.sysLabelMessage.Location = new System.Drawing.Point(3, 38);
+                else
+                {
+                    // The second assignment, (5, 16), is where a one-line message is shown.
+                    this.sysLabelMessage.Location = new System.Drawing.Point(3, 38);
+                    this.sysLabelMessage.Location = new System.Drawing.Point(5, 16);
+                }
 
                 this.sysLabelMessage.Text = strMsg;
 
-                this.sysLabelMessage.Location = new System.Drawing.Point(5, 16);
                 if (!string.IsNullOrEmpty(p_objAlertparams.LinkText))
                 {
                     lnklblPath.Visible = true;
