@@ -1,5 +1,4 @@
 using System.Windows.Forms;
-using System.Runtime.CompilerServices;
 
 namespace SysFramework.Tools.SysButton
 {
@@ -9,9 +8,8 @@ namespace SysFramework.Tools.SysButton
   public class SysButton : Button
   {
     /// <summary>
-    /// NoInlining keeps this constructor call out of callers' code.
+    /// SysButton Constructor
     /// </summary>
-    [MethodImpl(MethodImplOptions.NoInlining)]
     public SysButton()
     {
     }
