@@ -24,8 +24,6 @@ namespace SysFramework.Tools.SysAlertMessage
         /// </summary>
         public AlertMessage()
         {
-            this.components = null;
-
             // A failure while building the controls is logged and not rethrown, so the caller
             // still receives a form, possibly only partly built.
             try
